@@ -10,12 +10,12 @@ public static class HardwareInfo
     /// </summary>
     public static string GetHDDSerialNo()
     {
-        ManagementClass mangnmt = new ManagementClass("Win32_LogicalDisk");
-        ManagementObjectCollection mcol = mangnmt.GetInstances();
+        ManagementClass management = new ManagementClass("Win32_LogicalDisk");
+        ManagementObjectCollection disks = management.GetInstances();
         string result = "";
-        foreach (ManagementObject strt in mcol)
+        foreach (ManagementObject disk in disks)
         {
-            result += Convert.ToString(strt["VolumeSerialNumber"]);
+            result += Convert.ToString(disk["VolumeSerialNumber"]);
         }
         return result;
     }
